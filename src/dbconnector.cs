@@ -70,11 +70,12 @@ namespace MySqlFiller
             // reconnect if connectionstring changed or if conn is closed
             if (conn == null || conn.State != ConnectionState.Open || connStr != Properties.Settings.Default.connStr)
             {
-                // A reconnect here always ends the call with "Database Connection Error", even
-                // when connect() succeeds; the command runs only on a later call.
                 connect();
-                rslt = "Database Connection Error";
-                return rslt;
+                if (conn == null || conn.State != ConnectionState.Open)
+                {
+                    rslt = "Database Connection Error";
+                    return rslt;
+                }
             }
             if (conn != null && conn.State == ConnectionState.Open)
             {
