@@ -493,6 +493,7 @@ namespace MySqlFiller
             string result = "";
             IEnumerator enumerator = null;
             IEnumerator enumerator2 = null;
+            int inserted = 0;
             enumerator2 = ((IEnumerable)this.fileview.Rows).GetEnumerator();
             while (enumerator2.MoveNext())
             {
@@ -566,10 +567,11 @@ namespace MySqlFiller
                 // The row index is passed in place of a percentage. ProgressChanged uses it to
                 // find the grid row to colour.
                 this.backgroundWorker1.ReportProgress(current.Index, result);
-                // The run stops after this row if the stats form has turned pink or the result is
-                // a connection or write failure. The pink colour is set in ProgressChanged once
-                // the unregistered cap is reached.
-                if ((this.statform.BackColor == Color.Pink) || (result == "Database Connection Error") || result.Contains("Object") || result.Contains("Writing"))
+                // The run stops after this row if the stats form has turned pink, the result is
+                // a connection or write failure, or the unregistered cap is reached. ProgressChanged
+                // turns the form pink at the cap only later, on the form's thread, so the cap is
+                // also counted here.
+                if ((this.statform.BackColor == Color.Pink) || (result == "Database Connection Error") || result.Contains("Object") || result.Contains("Writing") || ((this.license != 5) && (result == "Inserted:") && (++inserted > 29)))
                 {
                     return;
                 }
