@@ -47,7 +47,10 @@ namespace MySqlFiller
                     while (reader.Read())
                     {
                         object[] values = new object[reader.FieldCount];
-                        reader.GetValues(values);
+                        for (int i = 0; i < values.Length; i++)
+                        {
+                            values[i] = reader.GetValue(i);
+                        }
                         addrow(table, values);
                     }
                 }
