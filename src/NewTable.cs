@@ -782,7 +782,7 @@ namespace MySqlFiller
             this.checkBox6.TabIndex = 5;
             this.checkBox6.Text = "Primary Key";
             this.checkBox6.UseVisualStyleBackColor = true;
-            this.checkBox6.CheckStateChanged += new System.EventHandler(this.checkBox6_CheckStateChanged);
+            this.checkBox6.CheckedChanged += new System.EventHandler(this.checkBox6_CheckStateChanged);
             // 
             // checkBox5
             // 
@@ -803,7 +803,7 @@ namespace MySqlFiller
             this.checkBox4.TabIndex = 3;
             this.checkBox4.Text = "Autoincrement";
             this.checkBox4.UseVisualStyleBackColor = true;
-            this.checkBox4.CheckStateChanged += new System.EventHandler(this.checkBox4_CheckStateChanged);
+            this.checkBox4.CheckedChanged += new System.EventHandler(this.checkBox4_CheckStateChanged);
             // 
             // checkBox3
             // 

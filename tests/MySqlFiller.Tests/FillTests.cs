@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -8,21 +7,12 @@ namespace MySqlFiller.Tests
 {
     public class FillTests
     {
-        // Loads the comma file into the grid, maps file columns to the table's fields as the
-        // user's clicks do, runs FILL and waits for it to end.
         private static Form Fill(ImportWizard window, string table, string csv)
         {
-            string file = Path.Combine(Path.GetTempPath(), table + ".csv");
-            File.WriteAllText(file, csv);
-            Ui.Set(window, "FileName", file);
-            Ui.Set(window, "FileIndex", 2);
-            Ui.Call(window, "RefreshTable");
-            TreeView tree = Ui.Get<TreeView>(window, "DBschema");
-            DataGridView grid = Ui.Get<DataGridView>(window, "fileview");
+            DataGridView grid = Wizard.LoadCsv(window, table, csv);
             foreach (DataGridViewColumn column in grid.Columns)
             {
-                tree.SelectedNode = tree.Nodes[0].Nodes[table].Nodes[column.Name];
-                Ui.Call(window, "fileview_ColumnHeaderMouseClick", grid, new DataGridViewCellMouseEventArgs(column.Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Wizard.Map(window, table, column.Name, column.Index);
             }
             Ui.Call(window, "fillbtn_Click", window, System.EventArgs.Empty);
             Form statform = Ui.Get<Form>(window, "statform");

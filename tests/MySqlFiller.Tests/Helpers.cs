@@ -172,4 +172,29 @@ namespace MySqlFiller.Tests
             return window;
         }
     }
+
+    /// <summary>
+    /// What the user's clicks do in the main window.
+    /// </summary>
+    static class Wizard
+    {
+        // A comma file opened through RefreshTable, as "SOURCE FILE" does.
+        public static DataGridView LoadCsv(ImportWizard window, string name, string csv)
+        {
+            string file = Path.Combine(Path.GetTempPath(), name + ".csv");
+            File.WriteAllText(file, csv);
+            Ui.Set(window, "FileName", file);
+            Ui.Set(window, "FileIndex", 2);
+            Ui.Call(window, "RefreshTable");
+            return Ui.Get<DataGridView>(window, "fileview");
+        }
+
+        // Selects the field in the tree, then clicks the grid column's header.
+        public static void Map(ImportWizard window, string table, string field, int column)
+        {
+            TreeView tree = Ui.Get<TreeView>(window, "DBschema");
+            tree.SelectedNode = tree.Nodes[0].Nodes[table].Nodes[field];
+            Ui.Call(window, "fileview_ColumnHeaderMouseClick", Ui.Get<DataGridView>(window, "fileview"), new DataGridViewCellMouseEventArgs(column, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+        }
+    }
 }
