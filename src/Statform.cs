@@ -102,7 +102,7 @@ namespace MySqlFiller
             this.ClientSize = new System.Drawing.Size(324, 169);
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.label0, this.label1, this.label2, this.label3, this.progressBar1, this.okbtn, this.stopbtn });
             this.ControlBox = false;
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "Statform";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
