@@ -782,6 +782,8 @@ namespace MySqlFiller
             this.checkBox6.TabIndex = 5;
             this.checkBox6.Text = "Primary Key";
             this.checkBox6.UseVisualStyleBackColor = true;
+            // CheckedChanged, since Mono raises CheckStateChanged only when CheckState itself is set,
+            // not when the Autoincrement handler sets Checked.
             this.checkBox6.CheckedChanged += new System.EventHandler(this.checkBox6_CheckStateChanged);
             // 
             // checkBox5
