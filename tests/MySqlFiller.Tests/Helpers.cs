@@ -121,10 +121,11 @@ namespace MySqlFiller.Tests
     static class Db
     {
         public const string Database = "fillertest";
+        private const string ConnectionString = "server=127.0.0.1;port=3306;user id=filler;password=fillerpw;database=" + Database;
 
         public static void Exec(params string[] sql)
         {
-            using (MySqlConnection conn = new MySqlConnection("server=127.0.0.1;port=3306;user id=filler;password=fillerpw;database=" + Database))
+            using (MySqlConnection conn = new MySqlConnection(ConnectionString))
             {
                 conn.Open();
                 foreach (string command in sql)
@@ -137,7 +138,7 @@ namespace MySqlFiller.Tests
         public static DataTable Query(string sql)
         {
             DataTable rows = new DataTable();
-            using (MySqlDataAdapter adapter = new MySqlDataAdapter(sql, "server=127.0.0.1;port=3306;user id=filler;password=fillerpw;database=" + Database))
+            using (MySqlDataAdapter adapter = new MySqlDataAdapter(sql, ConnectionString))
             {
                 adapter.Fill(rows);
             }
