@@ -251,6 +251,7 @@ namespace MySqlFiller
                         if (dialog2.ShowDialog(this) == DialogResult.OK)
                         {
                             this.separator = dialog2.Tag.ToString();
+                            dialog2.Dispose();
                             this.RefreshTable();
                             if (this.fileview.ColumnCount > 0)
                             {
@@ -393,6 +394,7 @@ namespace MySqlFiller
                         ((DataGridViewColumn)enumerator.Current).SortMode = DataGridViewColumnSortMode.NotSortable;
                     }
                     this.fileview.SelectionMode = DataGridViewSelectionMode.ColumnHeaderSelect;
+                    this.fileview.ColumnHeaderMouseClick -= new DataGridViewCellMouseEventHandler(this.fileview_ColumnHeaderMouseClick);
                     this.fileview.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.fileview_ColumnHeaderMouseClick);
                 }
             }
@@ -656,6 +658,10 @@ namespace MySqlFiller
                 current.HeaderText = current.Name;
             }
             this.statform.Controls["okbtn"].Enabled = true;
+            if (e.Error != null)
+            {
+                MessageBox.Show("Error: " + e.Error.Message);
+            }
             // A pink form means the run stopped early, either at the unregistered cap or for
             // another reason.
             if (this.statform.BackColor == Color.Pink)

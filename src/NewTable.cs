@@ -365,9 +365,9 @@ namespace MySqlFiller
         // Before adding - check if this field already exists!!
             foreach (string stringi in this.listBox1.Items)
             {
-                // The text up to the first space is the quoted name. Its backticks are stripped
+                // The text up to the closing backtick is the quoted name. Its backticks are stripped
                 // before comparing with the raw field name, and the comparison is case-sensitive.
-                if (stringi.Remove(stringi.IndexOf(" ")).Replace("`", "") == this.newfieldName.Text)
+                if (stringi.Remove(stringi.IndexOf("` ") + 1).Replace("`", "") == this.newfieldName.Text)
                 {
                     isok = false; // return 
                     MessageBox.Show("Field " + this.newfieldName.Text + " already exist!");
@@ -452,7 +452,7 @@ namespace MySqlFiller
         // At last disable the compile button if no fields are left.
             string str = this.listBox1.SelectedItem.ToString();
             // This prefix has the same form as the listBox2 entries, for example "`id`".
-            str = str.Remove(str.IndexOf(" "));
+            str = str.Remove(str.IndexOf("` ") + 1);
             if (this.listBox2.Items.Contains(str))
             {
                 this.listBox2.Items.Remove(str);

@@ -115,7 +115,7 @@ namespace MySqlFiller
         }
         public static void closeconn()
         {
-            conn.Close();
+            if (conn != null) conn.Close();
             conn = null;
         }
 

@@ -15,6 +15,7 @@ namespace MySqlFiller.Tests
                 Settings.Default.connStr = "server=127.0.0.1;user id=filler; password=fillerpw; database=fillertest; Connection Timeout=4; port=3306";
                 dbconnector.request("SELECT 1");
                 dbconnector.closeconn();
+                dbconnector.closeconn();
                 Assert.Equal("Inserted:", dbconnector.singleins("INSERT INTO conn_rows VALUES (1)"));
                 Settings.Default.connStr += ";";
                 Assert.Equal("Inserted:", dbconnector.singleins("INSERT INTO conn_rows VALUES (2)"));
