@@ -319,16 +319,13 @@ namespace MySqlFiller
 
         private void connectbtn_Click(object sender, EventArgs e)
         {
-            IEnumerator enumerator = null;
             this.GetDBschema();
             this.fileview.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
-            enumerator = this.fileview.Columns.GetEnumerator();
-            while (enumerator.MoveNext())
+            foreach (DataGridViewColumn column in this.fileview.Columns)
             {
-                DataGridViewColumn current = (DataGridViewColumn)enumerator.Current;
-                current.HeaderText = current.Name;
-                current.DefaultCellStyle.BackColor = Color.White;
-                current.SortMode = DataGridViewColumnSortMode.Automatic;
+                column.HeaderText = column.Name;
+                column.DefaultCellStyle.BackColor = Color.White;
+                column.SortMode = DataGridViewColumnSortMode.Automatic;
             }
         }
 
@@ -358,8 +355,6 @@ namespace MySqlFiller
 
         private void DBschema_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            IEnumerator enumerator = null;
-            IEnumerator enumerator2 = null;
             // Only column nodes start column picking, and only when a file is loaded. Table, root
             // and mapped-table nodes fall through to plain row mode.
             if (((this.DBschema.SelectedNode.ImageIndex != 1) && (this.DBschema.SelectedNode.ImageIndex != 3)) && ((this.DBschema.SelectedNode.ImageIndex != 10) && (this.fileview.Columns.Count > 0)))
@@ -376,10 +371,9 @@ namespace MySqlFiller
                     }
                     this.label2.Text = "";
                     this.fileview.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
-                    enumerator2 = this.fileview.Columns.GetEnumerator();
-                    while (enumerator2.MoveNext())
+                    foreach (DataGridViewColumn column in this.fileview.Columns)
                     {
-                        ((DataGridViewColumn)enumerator2.Current).SortMode = DataGridViewColumnSortMode.Automatic;
+                        column.SortMode = DataGridViewColumnSortMode.Automatic;
                     }
                 }
                 else
@@ -388,10 +382,9 @@ namespace MySqlFiller
                     this.label1.Visible = true;
                     this.label4.Visible = false;
                     this.label2.Text = this.DBschema.SelectedNode.Parent.Name + "[" + this.DBschema.SelectedNode.Name + "]";
-                    enumerator = this.fileview.Columns.GetEnumerator();
-                    while (enumerator.MoveNext())
+                    foreach (DataGridViewColumn column in this.fileview.Columns)
                     {
-                        ((DataGridViewColumn)enumerator.Current).SortMode = DataGridViewColumnSortMode.NotSortable;
+                        column.SortMode = DataGridViewColumnSortMode.NotSortable;
                     }
                     this.fileview.SelectionMode = DataGridViewSelectionMode.ColumnHeaderSelect;
                     this.fileview.ColumnHeaderMouseClick -= new DataGridViewCellMouseEventHandler(this.fileview_ColumnHeaderMouseClick);
@@ -407,10 +400,9 @@ namespace MySqlFiller
                 }
                 this.label2.Text = "";
                 this.fileview.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
-                enumerator = this.fileview.Columns.GetEnumerator();
-                while (enumerator.MoveNext())
+                foreach (DataGridViewColumn column in this.fileview.Columns)
                 {
-                    ((DataGridViewColumn)enumerator.Current).SortMode = DataGridViewColumnSortMode.Automatic;
+                    column.SortMode = DataGridViewColumnSortMode.Automatic;
                 }
             }
         }
@@ -422,11 +414,7 @@ namespace MySqlFiller
                 int imageIndex = this.DBschema.SelectedNode.ImageIndex;
                 if ((imageIndex == 2) || (imageIndex == 9) || (imageIndex == 8))
                 {
-                    DataGridViewColumn column;
-                    string str;
-                    IEnumerator enumerator = null;
-                    IEnumerator enumerator2 = null;
-                    str = this.fileview.Columns[e.ColumnIndex].HeaderText;
+                    string str = this.fileview.Columns[e.ColumnIndex].HeaderText;
                     // The clicked column was already mapped, from a header like "-->users[email]".
                     // Its old field ("email" in table "users") gets its plain column icon back.
                     if (str.Contains("-->"))
@@ -438,10 +426,8 @@ namespace MySqlFiller
                     }
                     // Any other grid column mapped to this same field is released, so each field
                     // has at most one source column.
-                    enumerator2 = this.fileview.Columns.GetEnumerator();
-                    while (enumerator2.MoveNext())
+                    foreach (DataGridViewColumn column in this.fileview.Columns)
                     {
-                        column = (DataGridViewColumn)enumerator2.Current;
                         if (column.HeaderText == "-->" + this.DBschema.SelectedNode.Parent.Name + "[" + this.DBschema.SelectedNode.Name + "]")
                         {
                             column.HeaderText = column.Name;
@@ -458,10 +444,9 @@ namespace MySqlFiller
                     this.selectedtable = this.DBschema.SelectedNode.Parent.Name;
                     this.DBschema.ForeColor = Color.LightGray;
                     this.DBschema.SelectedNode.Parent.ForeColor = Color.Black;
-                    enumerator = this.DBschema.SelectedNode.Parent.Nodes.GetEnumerator();
-                    while (enumerator.MoveNext())
+                    foreach (TreeNode field in this.DBschema.SelectedNode.Parent.Nodes)
                     {
-                        ((TreeNode)enumerator.Current).ForeColor = Color.Black;
+                        field.ForeColor = Color.Black;
                     }
                     this.toolStripButton4.Enabled = true;
                     // Moving the selection to the root runs AfterSelect's else branch, which puts
@@ -493,25 +478,19 @@ namespace MySqlFiller
             string str2 = "";
             string str3 = "";
             string result = "";
-            IEnumerator enumerator = null;
-            IEnumerator enumerator2 = null;
             int inserted = 0;
-            enumerator2 = ((IEnumerable)this.fileview.Rows).GetEnumerator();
-            while (enumerator2.MoveNext())
+            foreach (DataGridViewRow row in this.fileview.Rows)
             {
-                DataGridViewRow current = (DataGridViewRow)enumerator2.Current;
                 str = "";
                 str2 = "";
-                enumerator = this.fileview.Columns.GetEnumerator();
-                while (enumerator.MoveNext())
+                foreach (DataGridViewColumn column in this.fileview.Columns)
                 {
-                    DataGridViewColumn column = (DataGridViewColumn)enumerator.Current;
                     // Mapped columns carry a header of the form "-->table[field]". All other
                     // columns are ignored.
                     str3 = column.HeaderText;
                     if (str3.Contains("-->"))
                     {
-                        string str4 = current.Cells[column.Index].Value.ToString();
+                        string str4 = row.Cells[column.Index].Value.ToString();
                         // Empty cells are left out of both the field list and the value list, so
                         // the database default applies to those fields.
                         if (str4.Length > 0)
@@ -568,7 +547,7 @@ namespace MySqlFiller
                 }
                 // The row index is passed in place of a percentage. ProgressChanged uses it to
                 // find the grid row to colour.
-                this.backgroundWorker1.ReportProgress(current.Index, result);
+                this.backgroundWorker1.ReportProgress(row.Index, result);
                 // The run stops after this row if the stats form has turned pink, the result is
                 // a connection or write failure, or the unregistered cap is reached. ProgressChanged
                 // turns the form pink at the cap only later, on the form's thread, so the cap is
@@ -582,7 +561,6 @@ namespace MySqlFiller
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            IEnumerator enumerator = null;
             // The index is 0-based, so the first row shows "1 Rows processed".
             this.statform.Text = (e.ProgressPercentage + 1).ToString() + " Rows processed";
             this.statform.Controls["progressBar1"].Tag = e.ProgressPercentage;
@@ -620,24 +598,22 @@ namespace MySqlFiller
                 this.incorrect++;
                 this.statform.Controls["label1"].Text = "Incorrect Data:" + this.incorrect;
             }
-            enumerator = this.fileview.Rows[e.ProgressPercentage].Cells.GetEnumerator();
-            while (enumerator.MoveNext())
+            foreach (DataGridViewCell cell in this.fileview.Rows[e.ProgressPercentage].Cells)
             {
-                DataGridViewCell current = (DataGridViewCell)enumerator.Current;
-                if (current.OwningColumn.HeaderText.Contains("-->"))
+                if (cell.OwningColumn.HeaderText.Contains("-->"))
                 {
-                    current.Style.BackColor = this.cellcolor;
+                    cell.Style.BackColor = this.cellcolor;
                     // A cell gets the error icon when the server message quotes its value
                     // (compared with zeros removed) or names its target field. Other mapped cells
                     // only get the message as a tooltip.
-                    if (this.result1.Contains("entry '" + current.Value.ToString().Replace("0", "")) || this.result1.Contains(current.OwningColumn.HeaderText.Substring(current.OwningColumn.HeaderText.LastIndexOf("[") + 1).Replace("]", "")))
+                    if (this.result1.Contains("entry '" + cell.Value.ToString().Replace("0", "")) || this.result1.Contains(cell.OwningColumn.HeaderText.Substring(cell.OwningColumn.HeaderText.LastIndexOf("[") + 1).Replace("]", "")))
                     {
-                        current.ErrorText = this.result1;
+                        cell.ErrorText = this.result1;
                     }
                     else
                     {
-                        current.ErrorText = null;
-                        current.ToolTipText = this.result1;
+                        cell.ErrorText = null;
+                        cell.ToolTipText = this.result1;
                     }
                 }
             }
@@ -650,12 +626,9 @@ namespace MySqlFiller
             // Reloading the tree and restoring the headers clears the mapping, so it must be set
             // up again before the next FILL.
             this.GetDBschema();
-            IEnumerator enumerator = null;
-            enumerator = this.fileview.Columns.GetEnumerator();
-            while (enumerator.MoveNext())
+            foreach (DataGridViewColumn column in this.fileview.Columns)
             {
-                DataGridViewColumn current = (DataGridViewColumn)enumerator.Current;
-                current.HeaderText = current.Name;
+                column.HeaderText = column.Name;
             }
             this.statform.Controls["okbtn"].Enabled = true;
             if (e.Error != null)
@@ -853,13 +826,10 @@ namespace MySqlFiller
                 // The field list follows the tree's column nodes, which are in SHOW COLUMNS order.
                 // CREATE TABLE ... LIKE copies that order, so SELECT * lines up with it.
                 string sql = "INSERT INTO `" + this.toolStripTextBox1.Text.Replace("`", "``") + "` (";
-                IEnumerator enumerator = null;
-                enumerator = this.DBschema.SelectedNode.Nodes.GetEnumerator();
-                while (enumerator.MoveNext())
+                foreach (TreeNode column in this.DBschema.SelectedNode.Nodes)
                 {
-                    TreeNode current = (TreeNode)enumerator.Current;
-                    sql = sql + "`" + current.Name + "`";
-                    if (current.Index < (this.DBschema.SelectedNode.Nodes.Count - 1))
+                    sql = sql + "`" + column.Name + "`";
+                    if (column.Index < (this.DBschema.SelectedNode.Nodes.Count - 1))
                     {
                         sql = sql + ",";
                     }
