@@ -164,30 +164,30 @@ namespace MySqlFiller
             this.toolStripButton4.Enabled = false;
             try
             {
-                string key = Settings.Default.connStr;
+                string database = Settings.Default.connStr;
                 // Takes the text between "database=" and the next ";". For "...; database=shop;
                 // Connection Timeout=4..." the result is "shop". The connection strings built in
                 // this form always put "; Connection Timeout" after the database, so the ";"
                 // exists.
-                key = key.Substring(key.IndexOf("database=") + 9);
-                key = key.Remove(key.IndexOf(";"));
+                database = database.Substring(database.IndexOf("database=") + 9);
+                database = database.Remove(database.IndexOf(";"));
                 // Node images mark the kind of node: 3 is the database root, 1 a table, 2 a
                 // column. Mapping later switches these to 8 for a mapped column and 10 for the
                 // target table, and AfterSelect and the header click test these values.
-                this.DBschema.Nodes.Add(key, "Tables in " + key, 3, 3);
-                this.DBschema.Nodes[key].ContextMenuStrip = this.contextMenuStrip2;
-                foreach (DataRow current in dbconnector.request("SHOW TABLES").Tables[0].Rows)
+                this.DBschema.Nodes.Add(database, "Tables in " + database, 3, 3);
+                this.DBschema.Nodes[database].ContextMenuStrip = this.contextMenuStrip2;
+                foreach (DataRow table in dbconnector.request("SHOW TABLES").Tables[0].Rows)
                 {
-                    this.DBschema.Nodes[key].Nodes.Add(current[0].ToString(), current[0].ToString(), 1, 1);
-                    this.DBschema.Nodes[key].Nodes[current[0].ToString()].ContextMenuStrip = this.contextMenuStrip1;
-                    foreach (DataRow row2 in dbconnector.request("SHOW COLUMNS FROM `" + current[0].ToString() + "`").Tables[0].Rows)
+                    this.DBschema.Nodes[database].Nodes.Add(table[0].ToString(), table[0].ToString(), 1, 1);
+                    this.DBschema.Nodes[database].Nodes[table[0].ToString()].ContextMenuStrip = this.contextMenuStrip1;
+                    foreach (DataRow column in dbconnector.request("SHOW COLUMNS FROM `" + table[0].ToString() + "`").Tables[0].Rows)
                     {
                         // Text follows SHOW COLUMNS order (Field, Type, Null, Key, Default,
                         // Extra). backgroundWorker1_DoWork reads the type back out of this text.
-                        this.DBschema.Nodes[key].Nodes[current[0].ToString()].Nodes.Add(row2[0].ToString(), row2[0].ToString() + " (" + row2[1].ToString() + ", " + row2[2].ToString() + ", " + row2[3].ToString() + ", " + row2[4].ToString() + ", " + row2[5].ToString() + ")", 2, 2);
+                        this.DBschema.Nodes[database].Nodes[table[0].ToString()].Nodes.Add(column[0].ToString(), column[0].ToString() + " (" + column[1].ToString() + ", " + column[2].ToString() + ", " + column[3].ToString() + ", " + column[4].ToString() + ", " + column[5].ToString() + ")", 2, 2);
                     }
                 }
-                this.DBschema.Nodes[key].Expand();
+                this.DBschema.Nodes[database].Expand();
                 this.DBschema.SelectedNode = this.DBschema.Nodes[0];
             }
             catch (Exception)
@@ -247,11 +247,11 @@ namespace MySqlFiller
                     this.Reloadbtn.Enabled = false;
                     if (this.FileIndex == 5)
                     {
-                        Form dialog2 = new separatordialog();
-                        if (dialog2.ShowDialog(this) == DialogResult.OK)
+                        Form separatorfrm = new separatordialog();
+                        if (separatorfrm.ShowDialog(this) == DialogResult.OK)
                         {
-                            this.separator = dialog2.Tag.ToString();
-                            dialog2.Dispose();
+                            this.separator = separatorfrm.Tag.ToString();
+                            separatorfrm.Dispose();
                             this.RefreshTable();
                             if (this.fileview.ColumnCount > 0)
                             {
@@ -260,7 +260,7 @@ namespace MySqlFiller
                         }
                         else
                         {
-                            dialog2.Dispose();
+                            separatorfrm.Dispose();
                         }
                     }
                     else
@@ -307,9 +307,9 @@ namespace MySqlFiller
                 // and is reported below.
                 this.Reloadbtn.Enabled = true;
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                MessageBox.Show("Error: " + exception1.Message.ToString());
+                MessageBox.Show("Error: " + exception.Message);
             }
             if (this.fileview.ColumnCount > 0)
             {
@@ -414,15 +414,15 @@ namespace MySqlFiller
                 int imageIndex = this.DBschema.SelectedNode.ImageIndex;
                 if ((imageIndex == 2) || (imageIndex == 9) || (imageIndex == 8))
                 {
-                    string str = this.fileview.Columns[e.ColumnIndex].HeaderText;
+                    string header = this.fileview.Columns[e.ColumnIndex].HeaderText;
                     // The clicked column was already mapped, from a header like "-->users[email]".
                     // Its old field ("email" in table "users") gets its plain column icon back.
-                    if (str.Contains("-->"))
+                    if (header.Contains("-->"))
                     {
                         Console.Beep();
-                        string key = str.Substring(str.LastIndexOf("[") + 1).Replace("]", "");
-                        string str3 = str.Remove(str.IndexOf("[")).Replace("-->", "");
-                        this.DBschema.SelectedNode.Parent.Parent.Nodes[str3].Nodes[key].ImageIndex = 2;
+                        string field = header.Substring(header.LastIndexOf("[") + 1).Replace("]", "");
+                        string table = header.Remove(header.IndexOf("[")).Replace("-->", "");
+                        this.DBschema.SelectedNode.Parent.Parent.Nodes[table].Nodes[field].ImageIndex = 2;
                     }
                     // Any other grid column mapped to this same field is released, so each field
                     // has at most one source column.
@@ -474,72 +474,72 @@ namespace MySqlFiller
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
+            string fields = "";
+            string values = "";
+            string header = "";
             string result = "";
             int inserted = 0;
             foreach (DataGridViewRow row in this.fileview.Rows)
             {
-                str = "";
-                str2 = "";
+                fields = "";
+                values = "";
                 foreach (DataGridViewColumn column in this.fileview.Columns)
                 {
                     // Mapped columns carry a header of the form "-->table[field]". All other
                     // columns are ignored.
-                    str3 = column.HeaderText;
-                    if (str3.Contains("-->"))
+                    header = column.HeaderText;
+                    if (header.Contains("-->"))
                     {
-                        string str4 = row.Cells[column.Index].Value.ToString();
+                        string value = row.Cells[column.Index].Value.ToString();
                         // Empty cells are left out of both the field list and the value list, so
                         // the database default applies to those fields.
-                        if (str4.Length > 0)
+                        if (value.Length > 0)
                         {
                             // The field is the text after the last "[" with "]" removed. For
                             // "-->users[email]" that is "email".
-                            string key = str3.Substring(str3.LastIndexOf("[") + 1).Replace("]", "");
-                            if (str.Length > 0)
+                            string field = header.Substring(header.LastIndexOf("[") + 1).Replace("]", "");
+                            if (fields.Length > 0)
                             {
-                                str = str + ",";
+                                fields = fields + ",";
                             }
-                            str = str + "`" + key + "`";
-                            if (str2.Length > 0)
+                            fields = fields + "`" + field + "`";
+                            if (values.Length > 0)
                             {
-                                str2 = str2 + ",";
+                                values = values + ",";
                             }
                             // The tree text is "field (Type, Null, Key, Default, Extra)" as built
                             // by GetDBschema. Removing the field name leaves the type info, which
                             // decides whether the value is treated as a number. This depends on
                             // the field having been found as a child of selectedtable.
-                            string str6 = (this.DBschema.Nodes[0].Nodes[this.selectedtable].Nodes[key].Text + "").Replace(key, "");
-                            if (str6.Contains("float") || (str6.Contains("decimal") || str6.Contains("double")))
+                            string type = (this.DBschema.Nodes[0].Nodes[this.selectedtable].Nodes[field].Text + "").Replace(field, "");
+                            if (type.Contains("float") || (type.Contains("decimal") || type.Contains("double")))
                             {
                                 // Numeric values are normalised to a dot decimal. If a dot is
                                 // present, commas are treated as thousands separators, so
                                 // "1,234.5" becomes "1234.5". Otherwise a comma is the decimal
                                 // mark, so "3,5" becomes "3.5". Backquotes are dropped in both
                                 // cases.
-                                if (str4.Contains("."))
+                                if (value.Contains("."))
                                 {
-                                    str4 = str4.Replace(",", "").Replace("`", "");
+                                    value = value.Replace(",", "").Replace("`", "");
                                 }
                                 else
                                 {
-                                    str4 = str4.Replace(",", ".").Replace("`", "");
+                                    value = value.Replace(",", ".").Replace("`", "");
                                 }
                             }
                             // Every value is escaped and sent as a quoted string, whatever the
                             // field type.
-                            str2 = str2 + "'" + MySqlHelper.EscapeString(str4) + "'";
+                            values = values + "'" + MySqlHelper.EscapeString(value) + "'";
                         }
                     }
                 }
-                // str2 stays empty when every mapped cell in the row was empty. Such rows are
+                // values stays empty when every mapped cell in the row was empty. Such rows are
                 // reported as "empty cell" and no INSERT is sent. Stripping quotes and commas also
                 // counts a row of only "," values as empty, since that gives "','".
-                if (str2.Replace("'", "").Replace(",", "").Length > 0)
+                if (values.Replace("'", "").Replace(",", "").Length > 0)
                 {
-                    result = dbconnector.singleins("INSERT INTO `" + this.selectedtable + "` (" + str + ") VALUES (" + str2 + ")");
+                    result = dbconnector.singleins("INSERT INTO `" + this.selectedtable + "` (" + fields + ") VALUES (" + values + ")");
                 }
                 else
                 {
@@ -692,10 +692,10 @@ namespace MySqlFiller
             // The default button is No.
             if (MessageBox.Show("ALL DATA IN TABLE:" + this.DBschema.SelectedNode.Name + " WILL BE LOST! Are you Sure?", "Drop table", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                string text = dbconnector.singleins("DROP TABLE `" + this.DBschema.SelectedNode.Name + "`");
-                if (text != "Inserted:")
+                string result = dbconnector.singleins("DROP TABLE `" + this.DBschema.SelectedNode.Name + "`");
+                if (result != "Inserted:")
                 {
-                    MessageBox.Show(text);
+                    MessageBox.Show(result);
                 }
                 else if (this.selectedtable == this.DBschema.SelectedNode.Name)
                 {
@@ -716,21 +716,21 @@ namespace MySqlFiller
                 this.toolStripButton3.DropDownItems.Clear();
                 try
                 {
-                    int num = 0;
-                    foreach (DataRow current in dbconnector.request("SHOW DATABASES").Tables[0].Rows)
+                    int index = 0;
+                    foreach (DataRow row in dbconnector.request("SHOW DATABASES").Tables[0].Rows)
                     {
-                        this.toolStripButton3.DropDownItems.Add(current.ItemArray[0].ToString(), this.imageList1.Images[4]);
-                        this.toolStripButton3.DropDownItems[num].ImageScaling = ToolStripItemImageScaling.None;
-                        this.toolStripButton3.DropDownItems[num].Name = current.ItemArray[0].ToString();
-                        num++;
+                        this.toolStripButton3.DropDownItems.Add(row.ItemArray[0].ToString(), this.imageList1.Images[4]);
+                        this.toolStripButton3.DropDownItems[index].ImageScaling = ToolStripItemImageScaling.None;
+                        this.toolStripButton3.DropDownItems[index].Name = row.ItemArray[0].ToString();
+                        index++;
                     }
-                    string key = Settings.Default.connStr;
-                    key = key.Substring(key.IndexOf("database=") + 9);
-                    key = key.Remove(key.IndexOf(";"));
+                    string database = Settings.Default.connStr;
+                    database = database.Substring(database.IndexOf("database=") + 9);
+                    database = database.Remove(database.IndexOf(";"));
                     // The current database gets the open-box icon. If it is not in the list, the
                     // lookup returns null and throws, and Tag stays "0" so the list is rebuilt on
                     // the next opening.
-                    this.toolStripButton3.DropDownItems[key].Image = this.imageList1.Images[3];
+                    this.toolStripButton3.DropDownItems[database].Image = this.imageList1.Images[3];
                     this.toolStripButton3.Tag = "1";
                 }
                 catch (Exception)
@@ -754,10 +754,10 @@ namespace MySqlFiller
         {
             if (MessageBox.Show("ALL TABLES AND DATA IN DATABASE:" + this.DBschema.SelectedNode.Name + " WILL BE LOST! Are you Sure?", "Drop database", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                string text = dbconnector.singleins("DROP DATABASE `" + this.DBschema.SelectedNode.Name + "`");
-                if (text != "Inserted:")
+                string result = dbconnector.singleins("DROP DATABASE `" + this.DBschema.SelectedNode.Name + "`");
+                if (result != "Inserted:")
                 {
-                    MessageBox.Show(text);
+                    MessageBox.Show(result);
                 }
                 else
                 {
@@ -803,10 +803,10 @@ namespace MySqlFiller
         private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Backquotes in the typed name are doubled so it stays one quoted identifier.
-            string str = dbconnector.singleins("CREATE TABLE `" + this.toolStripTextBox1.Text.Replace("`", "``") + "` LIKE `" + this.DBschema.SelectedNode.Name + "`");
-            if (str != "Inserted:")
+            string result = dbconnector.singleins("CREATE TABLE `" + this.toolStripTextBox1.Text.Replace("`", "``") + "` LIKE `" + this.DBschema.SelectedNode.Name + "`");
+            if (result != "Inserted:")
             {
-                MessageBox.Show(str);
+                MessageBox.Show(result);
             }
             else
             {
@@ -816,10 +816,10 @@ namespace MySqlFiller
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
-            string str = dbconnector.singleins("CREATE TABLE `" + this.toolStripTextBox1.Text.Replace("`", "``") + "` LIKE `" + this.DBschema.SelectedNode.Name + "`");
-            if (str != "Inserted:")
+            string result = dbconnector.singleins("CREATE TABLE `" + this.toolStripTextBox1.Text.Replace("`", "``") + "` LIKE `" + this.DBschema.SelectedNode.Name + "`");
+            if (result != "Inserted:")
             {
-                MessageBox.Show(str);
+                MessageBox.Show(result);
             }
             else
             {
@@ -835,10 +835,10 @@ namespace MySqlFiller
                     }
                 }
                 sql = sql + ") SELECT * FROM `" + this.DBschema.SelectedNode.Name + "` ";
-                str = dbconnector.singleins(sql);
-                if (str != "Inserted:")
+                result = dbconnector.singleins(sql);
+                if (result != "Inserted:")
                 {
-                    MessageBox.Show(str);
+                    MessageBox.Show(result);
                 }
                 else
                 {
@@ -856,10 +856,10 @@ namespace MySqlFiller
 
         private void renameToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string text = dbconnector.singleins("RENAME TABLE `" + this.DBschema.SelectedNode.Name + "` TO `" + this.toolStripTextBox2.Text.Replace("`", "``") + "`");
-            if (text != "Inserted:")
+            string result = dbconnector.singleins("RENAME TABLE `" + this.DBschema.SelectedNode.Name + "` TO `" + this.toolStripTextBox2.Text.Replace("`", "``") + "`");
+            if (result != "Inserted:")
             {
-                MessageBox.Show(text);
+                MessageBox.Show(result);
             }
             else
             {
