@@ -29,7 +29,7 @@ namespace MySqlFiller
 			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
-			this.addFiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.addTableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
 			this.copyTableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
@@ -65,7 +65,7 @@ namespace MySqlFiller
 			this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
 			this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
 			this.toolStripButton5 = new System.Windows.Forms.ToolStripDropDownButton();
-			this.registerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator16 = new System.Windows.Forms.ToolStripSeparator();
 			this.enterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator15 = new System.Windows.Forms.ToolStripSeparator();
@@ -122,7 +122,7 @@ namespace MySqlFiller
 			this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem1,
             this.toolStripSeparator12,
-            this.addFiToolStripMenuItem,
+            this.addTableToolStripMenuItem,
             this.toolStripSeparator8,
             this.copyTableToolStripMenuItem,
             this.toolStripSeparator7,
@@ -148,15 +148,15 @@ namespace MySqlFiller
 			this.toolStripSeparator12.Name = "toolStripSeparator12";
 			this.toolStripSeparator12.Size = new System.Drawing.Size(174, 6);
 			// 
-			// addFiToolStripMenuItem
+			// addTableToolStripMenuItem
 			// 
-			this.addFiToolStripMenuItem.Image = global::MySqlFiller.Properties.Resources._32pxspreadsheetnew;
-			this.addFiToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
-			this.addFiToolStripMenuItem.Margin = new System.Windows.Forms.Padding(0, 1, 0, 1);
-			this.addFiToolStripMenuItem.Name = "addFiToolStripMenuItem";
-			this.addFiToolStripMenuItem.Size = new System.Drawing.Size(177, 26);
-			this.addFiToolStripMenuItem.Text = "Add new table";
-			this.addFiToolStripMenuItem.Click += new System.EventHandler(this.addFiToolStripMenuItem_Click);
+			this.addTableToolStripMenuItem.Image = global::MySqlFiller.Properties.Resources._32pxspreadsheetnew;
+			this.addTableToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Transparent;
+			this.addTableToolStripMenuItem.Margin = new System.Windows.Forms.Padding(0, 1, 0, 1);
+			this.addTableToolStripMenuItem.Name = "addTableToolStripMenuItem";
+			this.addTableToolStripMenuItem.Size = new System.Drawing.Size(177, 26);
+			this.addTableToolStripMenuItem.Text = "Add new table";
+			this.addTableToolStripMenuItem.Click += new System.EventHandler(this.addTableToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator8
 			// 
@@ -504,7 +504,7 @@ namespace MySqlFiller
 			this.toolStripButton5.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
 			this.toolStripButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.toolStripButton5.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.registerToolStripMenuItem,
+            this.aboutToolStripMenuItem,
             this.toolStripSeparator16,
             this.enterToolStripMenuItem,
             this.toolStripSeparator15,
@@ -517,15 +517,15 @@ namespace MySqlFiller
 			this.toolStripButton5.Size = new System.Drawing.Size(48, 47);
 			this.toolStripButton5.ToolTipText = "Info";
 			// 
-			// registerToolStripMenuItem
+			// aboutToolStripMenuItem
 			// 
-			this.registerToolStripMenuItem.Image = global::MySqlFiller.Properties.Resources._32px_Crystal_Clear_mimetype_info;
-			this.registerToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-			this.registerToolStripMenuItem.Name = "registerToolStripMenuItem";
-			this.registerToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.registerToolStripMenuItem.Size = new System.Drawing.Size(216, 38);
-			this.registerToolStripMenuItem.Text = "About";
-			this.registerToolStripMenuItem.Click += new System.EventHandler(this.registerToolStripMenuItem_Click);
+			this.aboutToolStripMenuItem.Image = global::MySqlFiller.Properties.Resources._32px_Crystal_Clear_mimetype_info;
+			this.aboutToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+			this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
+			this.aboutToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.aboutToolStripMenuItem.Size = new System.Drawing.Size(216, 38);
+			this.aboutToolStripMenuItem.Text = "About";
+			this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator16
 			// 
@@ -615,7 +615,7 @@ namespace MySqlFiller
             this.toolStripMenuItem4,
             this.toolStripSeparator10,
             this.toolStripMenuItem5});
-			this.contextMenuStrip2.Name = "contextMenuStrip1";
+			this.contextMenuStrip2.Name = "contextMenuStrip2";
 			this.contextMenuStrip2.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
 			this.contextMenuStrip2.Size = new System.Drawing.Size(194, 100);
 			// 
@@ -627,7 +627,7 @@ namespace MySqlFiller
 			this.toolStripMenuItem4.Name = "toolStripMenuItem4";
 			this.toolStripMenuItem4.Size = new System.Drawing.Size(193, 26);
 			this.toolStripMenuItem4.Text = "Add new table";
-			this.toolStripMenuItem4.Click += new System.EventHandler(this.addFiToolStripMenuItem_Click);
+			this.toolStripMenuItem4.Click += new System.EventHandler(this.addTableToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator10
 			// 

@@ -54,7 +54,7 @@ namespace MySqlFiller
         private ToolStripButton Reloadbtn;
         private ToolStripSeparator toolStripSeparator5;
         private ToolStripSeparator toolStripSeparator6;
-        private ToolStripMenuItem addFiToolStripMenuItem;
+        private ToolStripMenuItem addTableToolStripMenuItem;
         private ToolStripSplitButton toolStripButton3;
         private ContextMenuStrip contextMenuStrip2;
         private ToolStripMenuItem toolStripMenuItem3;
@@ -82,7 +82,7 @@ namespace MySqlFiller
         private ToolStripLabel toolStripLabel1;
         private ToolStripLabel toolStripLabel2;
         private ToolStripDropDownButton toolStripButton5;
-        private ToolStripMenuItem registerToolStripMenuItem;
+        private ToolStripMenuItem aboutToolStripMenuItem;
         private ToolStripMenuItem enterToolStripMenuItem;
         private ToolStripMenuItem getRegistrationKeyToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator16;
@@ -102,7 +102,7 @@ namespace MySqlFiller
         private Form tableview = new Tableview();
         private Form newtablefrm = new NewTable();
         private Form newdbfrm = new NewDatabase();
-        private string result1 = "";
+        private string rowresult = "";
         private Color cellcolor = Color.Empty;
 
         public ImportWizard()
@@ -564,10 +564,10 @@ namespace MySqlFiller
             // The index is 0-based, so the first row shows "1 Rows processed".
             this.statform.Text = (e.ProgressPercentage + 1).ToString() + " Rows processed";
             this.statform.Controls["progressBar1"].Tag = e.ProgressPercentage;
-            this.result1 = e.UserState.ToString();
+            this.rowresult = e.UserState.ToString();
             // "Inserted:" is the success text from dbconnector.singleins. It is the same text used
             // to confirm DROP, CREATE and RENAME below.
-            if (this.result1 == "Inserted:")
+            if (this.rowresult == "Inserted:")
             {
                 this.cellcolor = Color.LightGreen;
                 this.goodrecords++;
@@ -580,13 +580,13 @@ namespace MySqlFiller
                     this.statform.BackColor = Color.Pink;
                 }
             }
-            else if (this.result1 == "empty cell")
+            else if (this.rowresult == "empty cell")
             {
                 this.cellcolor = Color.Lavender;
                 this.ignored++;
                 this.statform.Controls["label3"].Text = "Empty rows:" + this.ignored;
             }
-            else if (this.result1.Contains("Duplicate"))
+            else if (this.rowresult.Contains("Duplicate"))
             {
                 this.cellcolor = Color.Gold;
                 this.duplicated++;
@@ -606,14 +606,14 @@ namespace MySqlFiller
                     // A cell gets the error icon when the server message quotes its value
                     // (compared with zeros removed) or names its target field. Other mapped cells
                     // only get the message as a tooltip.
-                    if (this.result1.Contains("entry '" + cell.Value.ToString().Replace("0", "")) || this.result1.Contains(cell.OwningColumn.HeaderText.Substring(cell.OwningColumn.HeaderText.LastIndexOf("[") + 1).Replace("]", "")))
+                    if (this.rowresult.Contains("entry '" + cell.Value.ToString().Replace("0", "")) || this.rowresult.Contains(cell.OwningColumn.HeaderText.Substring(cell.OwningColumn.HeaderText.LastIndexOf("[") + 1).Replace("]", "")))
                     {
-                        cell.ErrorText = this.result1;
+                        cell.ErrorText = this.rowresult;
                     }
                     else
                     {
                         cell.ErrorText = null;
-                        cell.ToolTipText = this.result1;
+                        cell.ToolTipText = this.rowresult;
                     }
                 }
             }
@@ -677,7 +677,7 @@ namespace MySqlFiller
             this.DBschema.SelectedNode = this.DBschema.GetNodeAt(e.X, e.Y);
         }
 
-        private void addFiToolStripMenuItem_Click(object sender, EventArgs e)
+        private void addTableToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.newtablefrm = new NewTable();
             this.newtablefrm.ShowDialog();
@@ -880,7 +880,7 @@ namespace MySqlFiller
             }
         }
 
-        private void registerToolStripMenuItem_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new AboutBox1().ShowDialog();
         }

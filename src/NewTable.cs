@@ -222,7 +222,7 @@ namespace MySqlFiller
         /// A primary key implies NOT NULL and UNIQUE. Unchecking it clears both, even if the user
         /// had set them before checking it.
         /// </summary>
-        private void checkBox6_CheckStateChanged(object sender, System.EventArgs e)
+        private void checkBox6_CheckedChanged(object sender, System.EventArgs e)
         {
             if (this.checkBox6.Checked)
             {    // primary key checket, just force fields not null checket and unique checked and disable unchecking
@@ -240,7 +240,7 @@ namespace MySqlFiller
             }
         }
 
-        private void checkBox4_CheckStateChanged(object sender, System.EventArgs e)
+        private void checkBox4_CheckedChanged(object sender, System.EventArgs e)
         {
             // This chains: checking Autoincrement checks Primary Key, whose handler then forces
             // Not Null and Unique, so one click sets four flags. Unchecking reverses the whole
@@ -784,7 +784,7 @@ namespace MySqlFiller
             this.checkBox6.UseVisualStyleBackColor = true;
             // CheckedChanged, since Mono raises CheckStateChanged only when CheckState itself is set,
             // not when the Autoincrement handler sets Checked.
-            this.checkBox6.CheckedChanged += new System.EventHandler(this.checkBox6_CheckStateChanged);
+            this.checkBox6.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox5
             // 
@@ -805,7 +805,7 @@ namespace MySqlFiller
             this.checkBox4.TabIndex = 3;
             this.checkBox4.Text = "Autoincrement";
             this.checkBox4.UseVisualStyleBackColor = true;
-            this.checkBox4.CheckedChanged += new System.EventHandler(this.checkBox4_CheckStateChanged);
+            this.checkBox4.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
             // 
             // checkBox3
             // 
