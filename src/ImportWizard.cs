@@ -474,20 +474,17 @@ namespace MySqlFiller
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string fields = "";
-            string values = "";
-            string header = "";
-            string result = "";
+            string result;
             int inserted = 0;
             foreach (DataGridViewRow row in this.fileview.Rows)
             {
-                fields = "";
-                values = "";
+                string fields = "";
+                string values = "";
                 foreach (DataGridViewColumn column in this.fileview.Columns)
                 {
                     // Mapped columns carry a header of the form "-->table[field]". All other
                     // columns are ignored.
-                    header = column.HeaderText;
+                    string header = column.HeaderText;
                     if (header.Contains("-->"))
                     {
                         string value = row.Cells[column.Index].Value.ToString();
@@ -511,7 +508,7 @@ namespace MySqlFiller
                             // by GetDBschema. Removing the field name leaves the type info, which
                             // decides whether the value is treated as a number. This depends on
                             // the field having been found as a child of selectedtable.
-                            string type = (this.DBschema.Nodes[0].Nodes[this.selectedtable].Nodes[field].Text + "").Replace(field, "");
+                            string type = this.DBschema.Nodes[0].Nodes[this.selectedtable].Nodes[field].Text.Replace(field, "");
                             if (type.Contains("float") || (type.Contains("decimal") || type.Contains("double")))
                             {
                                 // Numeric values are normalised to a dot decimal. If a dot is

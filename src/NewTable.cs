@@ -283,7 +283,7 @@ namespace MySqlFiller
             // Backticks in the name are doubled so they cannot end the quoted identifier. a`b
             // becomes `a``b`.
             nstr += "`" + this.newfieldName.Text.Replace("`", "``") + "`";
-            nstr += " " + this.newfieldDatatype.Text.ToString().ToUpper();
+            nstr += " " + this.newfieldDatatype.Text.ToUpper();
 
             // A size of 0 means no dimension at all. Types with a disabled size always keep 0
             // here.
